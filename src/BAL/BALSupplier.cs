@@ -53,7 +53,7 @@ namespace Almuhasba.BAL
             {
                 using (almuhasbaEntities am = new almuhasbaEntities())
                 {
-                    am.Entry(sup).State = System.Data.EntityState.Modified;
+                    am.Entry(sup).State = System.Data.Entity.EntityState.Modified;
                     am.SaveChanges();
                     lst = fethSuppliersList();                }
             }

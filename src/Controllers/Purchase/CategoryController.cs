@@ -45,7 +45,7 @@ namespace Almuhasba.Controllers.Purchase
             {
                 try
                 {
-                    am.Entry(cat).State = System.Data.EntityState.Modified;
+                    am.Entry(cat).State = System.Data.Entity.EntityState.Modified;
                     am.SaveChanges();
                     BALCategory bc = new BALCategory();
                     return Json(bc.fethCategories(), JsonRequestBehavior.AllowGet);

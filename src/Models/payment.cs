@@ -1,0 +1,9 @@
+namespace Almuhasba.Models
+{
+    /// <summary>
+    /// A payment that bookings reference.
+    /// </summary>
+    public class payment
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Almuhasba.Models
+{
+    /// <summary>
+    /// A subdivision of a category, named on purchase orders.
+    /// </summary>
+    public class sub_category
+    {
+    }
+}
