@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Web.Mvc;
 using Almuhasba.Controllers;
 using Xunit;
@@ -14,11 +15,10 @@ namespace Almuhasba.Tests
         }
 
         [Fact]
-        public void AnActionThatThrowsIsHandledByTheSharedErrorView()
+        public void TheStartHandsActionsThatThrowToTheSharedErrorView()
         {
-            var filters = new GlobalFilterCollection();
-            FilterConfig.RegisterGlobalFilters(filters);
-            Assert.Equal("Error", Assert.IsType<HandleErrorAttribute>(Assert.Single(filters).Instance).View);
+            typeof(MvcApplication).GetMethod("Application_Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new MvcApplication(), null);
+            Assert.Equal("Error", Assert.IsType<HandleErrorAttribute>(Assert.Single(GlobalFilters.Filters).Instance).View);
         }
     }
 }
