@@ -11,8 +11,7 @@ namespace Almuhasba.Tests
     {
         static int Insert(string name)
         {
-            var row = new category { Name = name, IsActive = 1 };
-            return Data.Insert(row, c => c.Id);
+            return Data.Insert(new category { Name = name, IsActive = 1 }).Id;
         }
 
         [Fact]

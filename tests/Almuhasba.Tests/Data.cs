@@ -17,13 +17,13 @@ namespace Almuhasba.Tests
             return "t" + Guid.NewGuid().ToString("N").Substring(0, 12);
         }
 
-        public static int Insert<T>(T row, Func<T, int> id) where T : class
+        public static T Insert<T>(T row) where T : class
         {
             using (var am = new almuhasbaEntities())
             {
                 am.Set<T>().Add(row);
                 am.SaveChanges();
-                return id(row);
+                return row;
             }
         }
 

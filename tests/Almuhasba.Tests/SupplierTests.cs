@@ -17,7 +17,7 @@ namespace Almuhasba.Tests
 
         static int Insert(string firstName)
         {
-            return Data.Insert(New(firstName), s => s.Id);
+            return Data.Insert(New(firstName)).Id;
         }
 
         [Fact]
