@@ -2,7 +2,6 @@
 // MySqlProviderServices.cs. Every relational node becomes a SELECT, nested as a derived table;
 // constants go to the command as parameters.
 using System;
-using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
