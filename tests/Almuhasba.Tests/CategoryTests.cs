@@ -52,6 +52,9 @@ namespace Almuhasba.Tests
         {
             var name = Data.NewName();
             var id = Insert(name);
+            Assert.False(Data.Delete(new CategoryController(), "GET", "cat=" + id));
+            Assert.Throws<HttpAntiForgeryException>(() => Data.Delete(new CategoryController(), "POST", "cat=" + id));
+            Assert.NotNull(Data.Find<category>(id));
             Assert.Null(Data.Row(new CategoryController().Delete(id), "Name", name));
             Assert.Null(Data.Find<category>(id));
         }

@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Web;
 using System.Web.Mvc;
+using System.Web.Routing;
 using Almuhasba.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -40,6 +43,29 @@ namespace Almuhasba.Tests
         {
             var data = ((JsonResult)result).Data;
             return data as string ?? JsonConvert.SerializeObject(data);
+        }
+
+        /// <summary>Runs Delete as the site does, through its selectors and filters, for a request with no anti-forgery token.</summary>
+        public static bool Delete(Controller controller, string method, string query)
+        {
+            var context = HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", query), new HttpResponse(TextWriter.Null));
+            controller.ControllerContext = new ControllerContext(new Context(context, method), new RouteData(), controller);
+            try { return controller.ActionInvoker.InvokeAction(controller.ControllerContext, "Delete"); }
+            finally { HttpContext.Current = null; }
+        }
+
+        class Context : HttpContextWrapper
+        {
+            readonly HttpRequestBase request;
+            public Context(HttpContext context, string method) : base(context) { request = new Request(context.Request, method); }
+            public override HttpRequestBase Request { get { return request; } }
+        }
+
+        class Request : HttpRequestWrapper
+        {
+            readonly string method;
+            public Request(HttpRequest request, string method) : base(request) { this.method = method; }
+            public override string HttpMethod { get { return method; } }
         }
 
         public static JToken Row(ActionResult result, string field, string value)

@@ -61,7 +61,8 @@ namespace Almuhasba.Controllers.Purchase
                 }
             }
         }
-        [HttpGet]
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete(int cat)
         {
             using (almuhasbaEntities am = new almuhasbaEntities())

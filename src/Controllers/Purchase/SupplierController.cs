@@ -26,7 +26,8 @@ namespace Almuhasba.Controllers.Purchase
             string obj = bs.edit(sup);
             return Json(obj, JsonRequestBehavior.AllowGet);
         }
-        [HttpGet]
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete(int sup)
         {
             BALSupplier bs = new BALSupplier();
