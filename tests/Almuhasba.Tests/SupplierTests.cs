@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
@@ -74,7 +73,7 @@ namespace Almuhasba.Tests
         {
             Assert.Contains("Supplier not Saved Successfully", Data.Answer(new SupplierController().Add(New(null))));
             Assert.Contains("Supplier nat Deleted Successfully", Data.Answer(new SupplierController().Delete(-1)));
-            Assert.Throws<NullReferenceException>(() => new SupplierController().GetSupplierById(-1));
+            Assert.IsType<HttpNotFoundResult>(new SupplierController().GetSupplierById(-1));
         }
     }
 }

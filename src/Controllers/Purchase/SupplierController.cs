@@ -39,6 +39,8 @@ namespace Almuhasba.Controllers.Purchase
         {
             BALSupplier bs = new BALSupplier();
             supplier s1 = bs.getSupplierByid(id);
+            if (s1 == null)
+                return HttpNotFound();
             var x = new { s1.Id, s1.First_Name, s1.Last_Name, s1.Phone, s1.Address, s1.Cnic, s1.Area, s1.Province };
             return Json(x, JsonRequestBehavior.AllowGet);
         }
