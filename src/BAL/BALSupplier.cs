@@ -38,7 +38,7 @@ namespace Almuhasba.BAL
                 catch (Exception)
                 {
                     var x = new { Id = 0, Message = "Supplier not Saved Successfully" };
-                    return x.ToString();
+                    return Newtonsoft.Json.JsonConvert.SerializeObject(x);
                 }
                 finally
                 {
@@ -60,7 +60,7 @@ namespace Almuhasba.BAL
             catch (Exception)
             {
                 var x = new { Id = 0, Message = "Supplier nat Updated Successfully" };
-                return x.ToString();
+                return Newtonsoft.Json.JsonConvert.SerializeObject(x);
             }
 
             return lst;
@@ -82,7 +82,7 @@ namespace Almuhasba.BAL
             catch (Exception)
             {
                 var x = new { Id = 0, Message = "Supplier nat Deleted Successfully" };
-                return x.ToString();
+                return Newtonsoft.Json.JsonConvert.SerializeObject(x);
             }
 
 

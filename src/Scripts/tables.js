@@ -1,12 +1,7 @@
 // Redraws #rows from what the Add, Edit and Delete actions answer: the JSON text of the list,
 // or, when they fail, a message, which is shown in #message instead.
 function redraw(answer) {
-    var rows;
-    try {
-        rows = typeof answer === "string" ? JSON.parse(answer) : answer;
-    } catch (e) {
-        rows = { Message: answer };
-    }
+    var rows = typeof answer === "string" ? JSON.parse(answer) : answer;
     $("#message").text(rows.Message || "");
     if (rows.Message) return;
     $("#rows").html($.map(rows, function (row) {
