@@ -52,8 +52,8 @@ namespace Almuhasba.Tests
         {
             var name = Data.NewName();
             var id = Insert(name);
-            Assert.False(Data.Delete(new CategoryController(), "GET", "cat=" + id));
-            Assert.Throws<HttpAntiForgeryException>(() => Data.Delete(new CategoryController(), "POST", "cat=" + id));
+            Assert.False(Data.Delete(typeof(CategoryController), "GET", "cat=" + id));
+            Assert.Throws<HttpAntiForgeryException>(() => Data.Delete(typeof(CategoryController), "POST", "cat=" + id));
             Assert.NotNull(Data.Find<category>(id));
             Assert.Null(Data.Row(new CategoryController().Delete(id), "Name", name));
             Assert.Null(Data.Find<category>(id));

@@ -45,13 +45,26 @@ namespace Almuhasba.Tests
             return data as string ?? JsonConvert.SerializeObject(data);
         }
 
-        /// <summary>Runs Delete as the site does, through its selectors and filters, for a request with no anti-forgery token.</summary>
-        public static bool Delete(Controller controller, string method, string query)
+        /// <summary>
+        /// Runs Delete as the site does, through its selectors and filters, for a request with no anti-forgery token;
+        /// in a domain of its own, as System.Web, once it reads its configuration for a request, fails the tests' own.
+        /// </summary>
+        public static bool Delete(Type controller, string method, string query)
         {
-            var context = HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", query), new HttpResponse(TextWriter.Null));
-            controller.ControllerContext = new ControllerContext(new Context(context, method), new RouteData(), controller);
-            try { return controller.ActionInvoker.InvokeAction(controller.ControllerContext, "Delete"); }
-            finally { HttpContext.Current = null; }
+            var domain = AppDomain.CreateDomain("request", null, AppDomain.CurrentDomain.SetupInformation);
+            try { return ((Site)domain.CreateInstanceAndUnwrap(typeof(Site).Assembly.FullName, typeof(Site).FullName)).Delete(controller, method, query); }
+            finally { AppDomain.Unload(domain); }
+        }
+
+        class Site : MarshalByRefObject
+        {
+            public bool Delete(Type type, string method, string query)
+            {
+                var controller = (Controller)Activator.CreateInstance(type);
+                HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", query), new HttpResponse(TextWriter.Null));
+                controller.ControllerContext = new ControllerContext(new Context(HttpContext.Current, method), new RouteData(), controller);
+                return controller.ActionInvoker.InvokeAction(controller.ControllerContext, "Delete");
+            }
         }
 
         class Context : HttpContextWrapper

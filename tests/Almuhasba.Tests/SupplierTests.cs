@@ -61,8 +61,8 @@ namespace Almuhasba.Tests
         {
             var name = Data.NewName();
             var id = Insert(name);
-            Assert.False(Data.Delete(new SupplierController(), "GET", "sup=" + id));
-            Assert.Throws<HttpAntiForgeryException>(() => Data.Delete(new SupplierController(), "POST", "sup=" + id));
+            Assert.False(Data.Delete(typeof(SupplierController), "GET", "sup=" + id));
+            Assert.Throws<HttpAntiForgeryException>(() => Data.Delete(typeof(SupplierController), "POST", "sup=" + id));
             Assert.NotNull(Data.Find<supplier>(id));
             Assert.Null(Data.Row(new SupplierController().Delete(id), "fname", name));
             Assert.Null(Data.Find<supplier>(id));
