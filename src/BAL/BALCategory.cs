@@ -17,7 +17,6 @@ namespace Almuhasba.BAL
                 Object[] lstarray = new object[lstcategory.Count];
                 for (int i = 0; i < lstcategory.Count; i++)
                 {
-                    var func = "" + lstcategory[i].Id + ",'" + (lstcategory[i].Name) + "'";
                     lstarray[i] = new
                     {
                         Id = i + 1,

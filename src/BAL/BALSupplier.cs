@@ -55,7 +55,8 @@ namespace Almuhasba.BAL
                 {
                     am.Entry(sup).State = System.Data.Entity.EntityState.Modified;
                     am.SaveChanges();
-                    lst = fethSuppliersList();                }
+                    lst = fethSuppliersList();
+                }
             }
             catch (Exception)
             {
